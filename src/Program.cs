@@ -1,0 +1,1 @@
+PlayerBuildProgramTypeWrapper.Run(args);
